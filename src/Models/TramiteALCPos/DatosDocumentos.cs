@@ -1,0 +1,22 @@
+using System.Text.Json;
+using FenneTia.Domain.Entities.Models.Attachment;
+
+namespace FenneTia.Domain.Entities.Models.TramiteALCPos;
+
+/// <summary>
+/// The constructor creates the attachment list and both report sections, so they start non-null;
+/// only ActaMuestreo starts null.
+/// </summary>
+public class DatosDocumentos
+{
+    public DatosDocumentos()
+    {
+        LAdjuntos = new List<Attachment.Attachment>();
+        InformeIEA = new DatosInformeIEA();
+        InformeDptoSol = new DatosInformeDptoSol();
+    }
+    public DatosInformeIEA InformeIEA { get; set; }
+    public DatosInformeDptoSol InformeDptoSol { get; set; }
+    public Attachment.Attachment? ActaMuestreo { get; set; }
+    public List<Attachment.Attachment> LAdjuntos { get; set; }
+}

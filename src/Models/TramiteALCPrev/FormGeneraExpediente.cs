@@ -1,0 +1,17 @@
+using FenneTia.Domain.Entities.Models.Attachment;
+
+namespace FenneTia.Domain.Entities.Models.TramiteALCPrev;
+
+/// <summary>
+/// The constructor creates Expediente so it starts non-null; the attachment starts null.
+/// </summary>
+public class FormGeneraExpediente
+{
+    public FormGeneraExpediente()
+    {
+        Expediente = new Expediente();
+    }
+
+    public Attachment.Attachment? ExpedienteAttachment { get; set; }
+    public Expediente Expediente { get; set; }
+}

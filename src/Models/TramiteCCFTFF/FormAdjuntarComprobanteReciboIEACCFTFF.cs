@@ -1,0 +1,12 @@
+using FenneTia.Domain.Entities.Models.Attachment;
+
+namespace FenneTia.Domain.Entities.Models.TramiteCCFTFF
+{
+    public class FormAdjuntarComprobanteReciboIEACCFTFF
+    {
+        /// <summary>
+        /// Starts as a placeholder with Description "-" instead of null.
+        /// </summary>
+        public Attachment.Attachment ComprobanteReciboIEA { get; set; } = new Attachment.Attachment() { Description = "-" };
+    }
+}

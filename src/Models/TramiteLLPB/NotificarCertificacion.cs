@@ -1,0 +1,9 @@
+namespace FenneTia.Domain.Entities.Models.TramiteLLPB
+{
+    /// <summary>
+    /// Holds no data yet.
+    /// </summary>
+    public class NotificarCertificacion
+	{
+	}
+}

@@ -1,0 +1,67 @@
+using FenneTia.Domain.Common;
+using FenneTia.Domain.Entities.Models.TramiteALC;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Text.Json.Serialization;
+
+namespace FenneTia.Domain.Entities
+{
+
+    /// <summary>
+    /// Entity for one ALC procedure. It has the same stage form types as TramiteALCPos and
+    /// TramiteALCPrev, but each comes from its own Models namespace.
+    /// </summary>
+    public class TramiteALC: BaseAuditableEntity
+    {
+        /// <summary>
+        /// Nullable link to the shared base record.
+        /// </summary>
+        public long? TramiteBaseId { get; set; }
+        /// <summary>
+        /// Kept out of JSON so the base record is not embedded and cannot form a loop.
+        /// </summary>
+        [JsonIgnore]
+        public virtual TramiteBase TramiteBase { get; set; }
+
+        /// <summary>
+        /// Not mapped: EF ignores these forms, so they are null after any load.
+        /// </summary>
+        [NotMapped]
+        public FormSolicitante? FormSolicitante { get; set; }
+
+        [NotMapped]
+        public FormRevision? FormRevision { get; set; }
+
+        [NotMapped]
+        public FormAsignacion? FormAsignacion { get; set; }
+
+        [NotMapped]
+        public FormEvaluarCaso? FormEvaluarCaso { get; set; }
+
+        [NotMapped]
+        public FormGeneraNota? FormGeneraNota { get; set; }
+
+        [NotMapped]
+        public FormGeneraResolucion? FormGeneraResolucion { get; set; }
+
+        [NotMapped]
+        public FormVistoBuenoCord? FormVistoBuenoCord { get; set; }
+
+        [NotMapped]
+        public FormDirector? FormDirector { get; set; }
+
+        [NotMapped]
+        public FormRegResolucion? FormRegResolucion { get; set; }
+
+        [NotMapped]
+        public FormNotificaResolucion? FormNotificaResolucion { get; set; }
+
+        [NotMapped]
+        public FormEnviarResFirmada? FormEnviarResFirmada { get; set; }
+
+        [NotMapped]
+        public FormGeneraExpediente? FormGeneraExpediente { get; set; }
+
+
+    }
+
+}

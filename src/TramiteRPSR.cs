@@ -1,0 +1,35 @@
+using FenneTia.Domain.Common;
+using FenneTia.Domain.Entities.Context;
+using FenneTia.Domain.Entities.Interfaces;
+using FenneTia.Domain.Entities.Models.TramiteRPS;
+using FenneTia.Domain.Entities.Workflow.Pieces;
+using LinqKit;
+using System.Threading.Channels;
+using System.Text.Json.Serialization;
+using FenneTia.Domain.Entities.Registradores;
+using FenneTia.Domain.Enums;
+
+namespace FenneTia.Domain.Entities
+{
+    /// <summary>
+    /// Registration procedure variant with its own RPSR form types. Its step forms are mapped
+    /// normally, with no NotMapped attribute.
+    /// </summary>
+    public class TramiteRPSR : BaseAuditableEntity
+    {
+        public long? TramiteBaseId { get; set; }
+        /// <summary>
+        /// Kept out of JSON so the base record is not serialized with the procedure.
+        /// </summary>
+        [JsonIgnore]
+        public virtual TramiteBase? TramiteBase { get; set; }
+
+        public FormSolicitanteRPSR? FormSolicitante { get; set; }
+
+        public FormAsignacionRPSR? FormAsignacion { get; set; }
+        public FormEvaluacionRPSR? FormEvaluacion { get; set; }
+        public FormExpedienteRPSR? FormExpediente { get; set; }
+
+        public FormResolucionRPSR? FormResolucion { get; set; }
+    }
+}
