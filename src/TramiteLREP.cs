@@ -2,7 +2,6 @@ using System.Text.Json.Serialization;
 using LinqKit;
 using FenneTia.Domain.Common;
 using FenneTia.Domain.Entities.Models.TramiteLREP;
-using FenneTia.Domain.Enums;
 using System.Net.Mail;
 
 namespace FenneTia.Domain.Entities;

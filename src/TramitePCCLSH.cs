@@ -2,7 +2,6 @@ using System.Text.Json.Serialization;
 using LinqKit;
 using FenneTia.Domain.Common;
 using FenneTia.Domain.Entities.Models.TramitePCCLSH;
-using FenneTia.Domain.Enums;
 
 namespace FenneTia.Domain.Entities
 {

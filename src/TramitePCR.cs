@@ -3,9 +3,6 @@ using LinqKit;
 using FenneTia.Domain.Common;
 using FenneTia.Domain.Entities.Enums;
 using FenneTia.Domain.Entities.Models.TramitePCR;
-using FenneTia.Domain.Entities.Registradores;
-using FenneTia.Domain.Enums;
-using static FenneTia.Domain.Common.Enums;
 
 namespace FenneTia.Domain.Entities
 {

@@ -1,13 +1,8 @@
 using FenneTia.Domain.Common;
-using FenneTia.Domain.Entities.Context;
-using FenneTia.Domain.Entities.Interfaces;
 using FenneTia.Domain.Entities.Models.TramiteRPS;
-using FenneTia.Domain.Entities.Workflow.Pieces;
 using LinqKit;
 using System.Threading.Channels;
 using System.Text.Json.Serialization;
-using FenneTia.Domain.Entities.Registradores;
-using FenneTia.Domain.Enums;
 
 namespace FenneTia.Domain.Entities
 {

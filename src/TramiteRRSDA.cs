@@ -1,12 +1,9 @@
 using FenneTia.Domain.Common;
-using FenneTia.Domain.Entities.Context;
 using FenneTia.Domain.Entities.Enums;
 using FenneTia.Domain.Entities.Models.TramiteRRSDA;
-using FenneTia.Domain.Entities.Workflow.Pieces;
 using LinqKit;
 using System.Threading.Channels;
 using System.Text.Json.Serialization;
-using FenneTia.Domain.Enums;
 
 namespace FenneTia.Domain.Entities
 {

@@ -1,15 +1,11 @@
-using FenneTia.Domain.Entities.Workflow;
 using FenneTia.Domain.Common;
-using FenneTia.Domain.Entities.Context;
 using FenneTia.Domain.Entities.Enums;
 using FenneTia.Domain.Entities.Models.TramiteSREC;
-using FenneTia.Domain.Entities.Workflow.Pieces;
 using LinqKit;
 using System.Threading.Channels;
 using System.Text.Json.Serialization;
 using System.Reflection.Metadata.Ecma335;
 using FenneTia.Domain.Entities.Models.Attachment;
-using FenneTia.Domain.Enums;
 using FenneTia.Domain.Entities.Models.Person;
 
 namespace FenneTia.Domain.Entities

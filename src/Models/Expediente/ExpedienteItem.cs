@@ -1,6 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using FenneTia.Domain.Entities.Enums;
-using FenneTia.Domain.Utilities.Database;
 namespace FenneTia.Domain.Entities.Models.Expediente {
     /// <summary>
     /// Equality compares AbsolutePath only; name, order and zone are ignored.
@@ -9,9 +8,9 @@ namespace FenneTia.Domain.Entities.Models.Expediente {
         public string Name { get; init; } = null!;
         public string AbsolutePath { get; set; } = null!;
         public string Url { get; set; }= null!;
-        public ExpedienteZone ZoneIdentifier { get; set; } = null!;
+        public ExpedienteZone ZoneIdentifier { get; set; }
         public int Order { get; set; } = 0;
-        public TramiteTipo TramiteTipo { get; set; } = null!;
+        public TramiteTipo TramiteTipo { get; set; }
 
         public bool Equals(ExpedienteItem? other) {
           

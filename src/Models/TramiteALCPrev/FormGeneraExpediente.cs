@@ -9,9 +9,9 @@ public class FormGeneraExpediente
 {
     public FormGeneraExpediente()
     {
-        Expediente = new Expediente();
+        Expediente = new Entities.Expediente();
     }
 
     public Attachment.Attachment? ExpedienteAttachment { get; set; }
-    public Expediente Expediente { get; set; }
+    public Entities.Expediente Expediente { get; set; }
 }

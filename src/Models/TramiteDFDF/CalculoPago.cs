@@ -1,9 +1,6 @@
 using FenneTia.Domain.Entities.Enums;
 using FenneTia.Domain.Entities.Models.Acta;
-using FenneTia.Domain.Entities.Models.Tramite;
 using FenneTia.Domain.Entities.Models.TramiteECT;
-using FenneTia.Domain.Entities.Models.TramiteIO;
-using Tramite = FenneTia.Domain.Entities.Models.Tramite;
 
 namespace FenneTia.Domain.Entities.Models.TramiteDFDF
 {

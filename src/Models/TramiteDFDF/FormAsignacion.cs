@@ -1,4 +1,3 @@
-using FenneTia.Domain.Domain.ApplicationUsers;
 using FenneTia.Domain.Entities.Models.Attachment;
 using FenneTia.Domain.Entities.Models.Person;
 using FenneTia.Domain.Models;

@@ -8,7 +8,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using FenneTia.Domain.Common;
 using FenneTia.Domain.Entities.Enums;
 using FenneTia.Domain.Entities.Models.Common;
-using FenneTia.Domain.Entities.Models.Tramite;
 using FenneTia.Domain.Entities.Models.Pharmacotherapy;
 
 namespace FenneTia.Domain.Entities.Models.TramiteECT

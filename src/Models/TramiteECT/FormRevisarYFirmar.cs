@@ -2,7 +2,6 @@ using FenneTia.Domain.Entities.Enums;
 using FenneTia.Domain.Entities.Models.Attachment;
 using FenneTia.Domain.Entities.Models.Common;
 using FenneTia.Domain.Entities.Models.Person;
-using FenneTia.Domain.Entities.Models.Tramite.FichaInspeccionDFDF;
 using FenneTia.Domain.Models;
 using System.Collections.Generic;
 

@@ -10,9 +10,9 @@ namespace FenneTia.Domain.Entities.Models.TramiteRPSA
         public FormActualizarExpediente()
         {
             // Expediente is created up front. ExpedienteAttachment starts as null.
-            Expediente = new Expediente();           
+            Expediente = new Entities.Expediente();           
         }
         public Attachment.Attachment ExpedienteAttachment { get; set; }
-        public Expediente Expediente { get; set; }
+        public Entities.Expediente Expediente { get; set; }
     }
 }

@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Enums;
+
+/// <summary>
+/// Kind of establishment.
+/// </summary>
+public enum EstablecimientoTipo : int
+{
+}

@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Enums;
+
+/// <summary>
+/// Reason for a disposal note.
+/// </summary>
+public enum MotivoNotaDisposicion : int
+{
+}

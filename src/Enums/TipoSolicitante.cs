@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Enums;
+
+/// <summary>
+/// Kind of applicant.
+/// </summary>
+public enum TipoSolicitante : int
+{
+}

@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Enums;
+
+/// <summary>
+/// Kind of ALRCPP procedure.
+/// </summary>
+public enum TipoTramiteALRCPP : int
+{
+}

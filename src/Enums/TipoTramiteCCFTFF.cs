@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Enums;
+
+/// <summary>
+/// Kind of CCFTFF procedure.
+/// </summary>
+public enum TipoTramiteCCFTFF : int
+{
+}

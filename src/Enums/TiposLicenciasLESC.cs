@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Enums;
+
+/// <summary>
+/// Kind of LESC licence.
+/// </summary>
+public enum TiposLicenciasLESC : int
+{
+}

@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Enums;
+
+/// <summary>
+/// Status of a procedure.
+/// </summary>
+public enum TramiteEstatus : int
+{
+}

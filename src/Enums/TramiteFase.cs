@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Enums;
+
+/// <summary>
+/// Phase of a procedure.
+/// </summary>
+public enum TramiteFase : int
+{
+}

@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Common;
+
+/// <summary>
+/// An address.
+/// </summary>
+public class Direccion
+{
+}

@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Common;
+
+/// <summary>
+/// Message sent through the notification service.
+/// </summary>
+public class MessageObject
+{
+}

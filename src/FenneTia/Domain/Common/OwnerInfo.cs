@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Common;
+
+/// <summary>
+/// Owner of a step form.
+/// </summary>
+public class OwnerInfo
+{
+}

@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Common;
+
+/// <summary>
+/// Paging and search arguments of a query.
+/// </summary>
+public class PageSearchArgs
+{
+}

@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Interfaces;
+
+/// <summary>
+/// Marks a type that a repository stores.
+/// </summary>
+public interface IEntity
+{
+}

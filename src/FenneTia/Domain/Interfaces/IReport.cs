@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Interfaces;
+
+/// <summary>
+/// Base of the report services.
+/// </summary>
+public interface IReport
+{
+}

@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Models.Common;
+
+/// <summary>
+/// Destination institution catalogue entry.
+/// </summary>
+public class InstitucionDestinoTB
+{
+}

@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Models.Common;
+
+/// <summary>
+/// Laboratory catalogue entry.
+/// </summary>
+public class LaboratorioTB
+{
+}

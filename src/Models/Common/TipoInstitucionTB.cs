@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Models.Common;
+
+/// <summary>
+/// Institution type catalogue entry.
+/// </summary>
+public class TipoInstitucionTB
+{
+}
