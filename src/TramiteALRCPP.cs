@@ -1,6 +1,7 @@
 using FenneTia.Domain.Common;
 using FenneTia.Domain.Entities.Enums;
 using FenneTia.Domain.Entities.Models.TramiteALRCPP;
+using FormAsignacion = FenneTia.Domain.Entities.Models.TramiteRRSDA.FormAsignacion;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.Json.Serialization;
 

@@ -1,3 +1,5 @@
+using DatosRepLegal = FenneTia.Domain.Entities.Models.TramiteALC.DatosRepLegal;
+
 namespace FenneTia.Domain.Entities.Models.TramiteALD
 {
     /// <summary>

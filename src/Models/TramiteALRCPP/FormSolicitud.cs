@@ -1,3 +1,5 @@
+using FenneTia.Domain.Entities.Models.TramiteRRSDA;
+
 namespace FenneTia.Domain.Entities.Models.TramiteALRCPP
 {
     /// <summary>

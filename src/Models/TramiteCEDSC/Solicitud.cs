@@ -1,8 +1,7 @@
 using FenneTia.Domain.Entities.Models.Attachment;
 using FenneTia.Domain.Entities.Models.Common;
 using FenneTia.Domain.Entities.Models.TramitePCR.Modelos;
-using FenneTia.Domain.Entities.Models.TramitePCR.TramiteCEDSC;
-using FenneTia.Domain.Entities.Models.TramitePCR.TramiteCEDSC.Modelos;
+using FenneTia.Domain.Entities.Models.TramiteLEDSC;
 using FenneTia.Domain.Models;
 using System.Collections.Generic;
 

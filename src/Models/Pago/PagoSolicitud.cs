@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Models.Pago;
+
+/// <summary>
+/// Payment request of a procedure.
+/// </summary>
+public class PagoSolicitud
+{
+}

@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Models.Pharmacotherapy;
+
+/// <summary>
+/// Message exchanged with the pharmacotherapy service.
+/// </summary>
+public class StudyRALLETRO
+{
+}

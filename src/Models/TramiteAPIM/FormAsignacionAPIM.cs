@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Models.TramiteAPIM;
+
+/// <summary>
+/// Step form of an APIM procedure.
+/// </summary>
+public class FormAsignacionAPIM
+{
+}

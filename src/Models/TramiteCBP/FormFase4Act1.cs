@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Models.TramiteCBP;
+
+/// <summary>
+/// Step form of a CBP procedure.
+/// </summary>
+public class FormFase4Act1
+{
+}

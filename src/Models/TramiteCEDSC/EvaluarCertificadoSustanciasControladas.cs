@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Models.TramiteCEDSC;
+
+/// <summary>
+/// Step form of a CEDSC procedure.
+/// </summary>
+public class EvaluarCertificadoSustanciasControladas
+{
+}

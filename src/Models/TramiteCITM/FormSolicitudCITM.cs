@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Models.TramiteCITM;
+
+/// <summary>
+/// Step form of a CITM procedure.
+/// </summary>
+public class FormSolicitudCITM
+{
+}

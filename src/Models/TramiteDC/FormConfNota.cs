@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Models.TramiteDC;
+
+/// <summary>
+/// Step form of a DC procedure.
+/// </summary>
+public class FormConfNota
+{
+}

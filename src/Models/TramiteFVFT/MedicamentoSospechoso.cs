@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Models.TramiteFVFT;
+
+/// <summary>
+/// Suspected medicine of a dismissed report.
+/// </summary>
+public class MedicamentoSospechoso
+{
+}

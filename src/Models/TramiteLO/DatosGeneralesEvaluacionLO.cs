@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Models.TramiteLO;
+
+/// <summary>
+/// General data of an LO evaluation.
+/// </summary>
+public class DatosGeneralesEvaluacionLO
+{
+}

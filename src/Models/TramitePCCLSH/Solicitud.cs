@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Models.TramitePCCLSH;
+
+/// <summary>
+/// Step form of a PCCLSH procedure.
+/// </summary>
+public class Solicitud
+{
+}

@@ -1,0 +1,8 @@
+namespace FenneTia.Domain.Entities.Models.TramiteRPS;
+
+/// <summary>
+/// Establishment of an RPS procedure.
+/// </summary>
+public class DatosEstablecimiento
+{
+}
