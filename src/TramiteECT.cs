@@ -18,7 +18,6 @@ namespace FenneTia.Domain.Entities
         /// </summary>
         public TramiteECT()
         {
-            TramiteBase = new TramiteBase();
             FormSolicitud = new FormSolicitud();
             FormAsignacion = new FormAsignacion();
             BorradorCriteroTecnico = new BorradorCriterioTecnico();

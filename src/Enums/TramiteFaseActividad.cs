@@ -1298,11 +1298,6 @@ public enum TramiteFaseActividad
 
     [Description("Asignar Farmacéutico Evaluador")]
     LLPB_ASIG_ACT1 = 8801,   //  8801 - Asignar Farmacéutico Evaluador
-    /// <summary>
-    /// The value 8809 is also used by LLPB_REV_ACT2. Enum.GetName returns only one of the two
-    /// names, so the Description read by name for value 8809 may be "Realizar Inspección, Informe y
-    /// Acta" instead of this label.
-    /// </summary>
     [Description("Revisar Respuesta Acta")]
     LLPB_ASIG_ACT2 = 8809,   //  8809 - Revisar Respuesta Acta
 
@@ -1330,12 +1325,8 @@ public enum TramiteFaseActividad
 
     [Description("Asignar Fecha de Inspección")]
     LLPB_REV_ACT1 = 8805,   // 8805 - Asignar Fecha de Inspección
-    /// <summary>
-    /// This value equals LLPB_ASIG_ACT2 (8809), but the label differs. A case stored as 8809 cannot
-    /// be mapped back to a single step or label.
-    /// </summary>
     [Description("Realizar Inspección, Informe y Acta")]
-    LLPB_REV_ACT2 = 8809,   // 8809 - Realizar Inspección, Informe y Acta
+    LLPB_REV_ACT2 = 8820,   // 8820 - Realizar Inspección, Informe y Acta
 
     [Description("Registrar Respuesta Acta o Análisis")]
     LLPB_REVDIR_ACT1 = 8808,  //  8808 - Registrar Respuesta Acta o Análisis

@@ -71,6 +71,15 @@ public class NumberingTests
     }
 
     [Fact]
+    public void TramiteCBP_NumbersAProcedureWhoseFormsAreNotLoaded()
+    {
+        var cbp = new TramiteCBP { TipoCertificado = TipoCertificado.BPA };
+
+        Assert.Equal($"0057-{Yy}-Cert-BPA/DAC/RALLETRO", cbp.SetNumber("0057-2024"));
+        Assert.Equal($"0057-{Yy}-INF-BPA/DAC/RALLETRO", cbp.SetNumberPlanAccion("0057-2024"));
+    }
+
+    [Fact]
     public void TramiteCBP_KeepsAnExistingNumber_AndLeavesNoneForAnotherCertificateType()
     {
         var numbered = new TramiteCBP

@@ -67,6 +67,19 @@ public class TramiteBaseTests
     }
 
     [Fact]
+    public void AddOrUpdateLog_TellsTheLlpbReviewAndInspectionStepsApart()
+    {
+        var tramite = new TramiteBase { TramiteFaseActividad = TramiteFaseActividad.LLPB_ASIG_ACT2 };
+
+        tramite.AddOrUpdateLog("ana", "Revisar Respuesta Acta");
+        tramite.TramiteFaseActividad = TramiteFaseActividad.LLPB_REV_ACT2;
+        tramite.AddOrUpdateLog("luis", "Realizar Inspección");
+
+        Assert.Equal(2, tramite.HistoryLogs.Logs.Count);
+        Assert.Equal(1, tramite.GetActivityCounts(TramiteFaseActividad.LLPB_REV_ACT2));
+    }
+
+    [Fact]
     public void SetNumExpedienteAndResolucion_NumberASavedProcedure()
     {
         var tramite = new TramiteBase { Id = 57, TramiteTipo = TramiteTipo.LO };

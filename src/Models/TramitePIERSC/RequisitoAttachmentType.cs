@@ -16,7 +16,7 @@ public enum RequisitoAttachmentType
     /// Descriptions keep carriage returns and line breaks, so any display or comparison of this
     /// text sees them.
     /// </summary>
-    [Description("Registro sanitario o Registro de Inscripción Vigente para medicamentosCertificación de Sustancia No Controlada controlados, así como la materia prima a importar, y para el consumo local. \r\nSe exceptúa las muestras de medicamentos para Trámite de Registro Sanitario\r\n")]
+    [Description("Registro sanitario o Registro de Inscripción Vigente para medicamentos controlados, así como la materia prima a importar, y para el consumo local. \r\nSe exceptúa las muestras de medicamentos para Trámite de Registro Sanitario\r\n")]
     RegSanRegIns, 
     [Description("Permiso de importación vigente, expedido por la autoridad sanitaria del país importador con las autenticaciones consulares o apostilla \r\n")]
     PerImpVig,
