@@ -72,13 +72,13 @@ namespace FenneTia.Domain.Entities
                     case TipoCertificado.BPA:
                         // Uses the part of baseNumber before the first "-" plus the two-digit
                         // year, e.g. "0057-2024" in 2025 gives "0057-25-Cert-BPA/DAC/RALLETRO".
-                        (FormElaboraCertificado ??= new()).NumInforme = $"{baseNumber.Split('-')[0]}-{DateTime.Now.ToString("yy")}-Cert-{("BPA")}/DAC/RALLETRO";
+                        (FormElaboraCertificado ??= new()).NumInforme = $"{baseNumber.Split('-')[0]}-{DateTime.Now.ToString("yy")}-Cert-BPA/DAC/RALLETRO";
                         break;
                     case TipoCertificado.BPM:
-                        (FormElaboraCertificado ??= new()).NumInforme = $"{baseNumber.Split('-')[0]}-{DateTime.Now.ToString("yy")}-Cert-{("BPM")}/DAC/RALLETRO";
+                        (FormElaboraCertificado ??= new()).NumInforme = $"{baseNumber.Split('-')[0]}-{DateTime.Now.ToString("yy")}-Cert-BPM/DAC/RALLETRO";
                         break;
                     case TipoCertificado.BPMA:
-                        (FormElaboraCertificado ??= new()).NumInforme = $"{baseNumber.Split('-')[0]}-{DateTime.Now.ToString("yy")}-Cert-{("BPMA")}/DAC/RALLETRO";
+                        (FormElaboraCertificado ??= new()).NumInforme = $"{baseNumber.Split('-')[0]}-{DateTime.Now.ToString("yy")}-Cert-BPMA/DAC/RALLETRO";
                         break;
                     // Any other certificate type leaves the number unset, and the method returns
                     // null or empty.
@@ -102,13 +102,13 @@ namespace FenneTia.Domain.Entities
                 {
                     case TipoCertificado.BPA:
                         // E.g. baseNumber "0057-2024" in 2025 gives "0057-25-INF-BPA/DAC/RALLETRO".
-                        (FormElaborarPlanAccionCorrectiva ??= new()).NumInforme = $"{baseNumber.Split('-')[0]}-{DateTime.Now.ToString("yy")}-INF-{("BPA")}/DAC/RALLETRO";
+                        (FormElaborarPlanAccionCorrectiva ??= new()).NumInforme = $"{baseNumber.Split('-')[0]}-{DateTime.Now.ToString("yy")}-INF-BPA/DAC/RALLETRO";
                         break;
                     case TipoCertificado.BPM:
-                        (FormElaborarPlanAccionCorrectiva ??= new()).NumInforme = $"{baseNumber.Split('-')[0]}-{DateTime.Now.ToString("yy")}-INF-{("BPM")}/DAC/RALLETRO";
+                        (FormElaborarPlanAccionCorrectiva ??= new()).NumInforme = $"{baseNumber.Split('-')[0]}-{DateTime.Now.ToString("yy")}-INF-BPM/DAC/RALLETRO";
                         break;
                     case TipoCertificado.BPMA:
-                        (FormElaborarPlanAccionCorrectiva ??= new()).NumInforme = $"{baseNumber.Split('-')[0]}-{DateTime.Now.ToString("yy")}-INF-{("BPMA")}/DAC/RALLETRO";
+                        (FormElaborarPlanAccionCorrectiva ??= new()).NumInforme = $"{baseNumber.Split('-')[0]}-{DateTime.Now.ToString("yy")}-INF-BPMA/DAC/RALLETRO";
                         break;
                     default:
                         break;
