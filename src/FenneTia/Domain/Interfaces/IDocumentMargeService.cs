@@ -8,6 +8,6 @@ namespace FenneTia.Domain.Interfaces;
 /// </summary>
 public interface IDocumentMargeService
 {
-    Task<Stream> Merge(RequestMergeFiles requestMergeFiles, CancellationToken cancellationToke = default);
-    Task<string> GenerateFile(RequestMergeFiles requestMergeFiles, string FilePath, CancellationToken cancellationToke = default);
+    Task<Stream> Merge(RequestMergeFiles requestMergeFiles, CancellationToken cancellationToken = default);
+    Task<string> GenerateFile(RequestMergeFiles requestMergeFiles, string FilePath, CancellationToken cancellationToken = default);
 }

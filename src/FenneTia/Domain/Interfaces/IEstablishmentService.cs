@@ -7,7 +7,7 @@ namespace FenneTia.Domain.Interfaces
         /// <summary>
         /// Looks an establishment up by its number, not by its numeric Id.
         /// </summary>
-        Task<EstablecimientoInspeccion> GetByNumberAsync(string number, CancellationToken cancellationToke = default);
-        Task<EstablecimientoInspeccion> SaveUpdateAsync(EstablecimientoInspeccion item, CancellationToken cancellationToke = default);
+        Task<EstablecimientoInspeccion> GetByNumberAsync(string number, CancellationToken cancellationToken = default);
+        Task<EstablecimientoInspeccion> SaveUpdateAsync(EstablecimientoInspeccion item, CancellationToken cancellationToken = default);
     }
 }

@@ -12,8 +12,8 @@ namespace FenneTia.Domain.Interfaces;
 public interface IIEAService
 {
     Task<Result<IEABasicResponse>> CreateSolicitudCotizacionAsync(IEACreateSolicitudCotizacion data, CancellationToken cancellationToken = default);
-    Task<Result<Entities.Models.IEA.Models.IEACreatePartnerResponse>> CreatePartnerAsync(Entities.Models.IEA.Models.IEACreatePartnerRequest data, CancellationToken cancellationToke = default);
-    Task<string> GetTokenAsync(CancellationToken cancellationToke = default);
+    Task<Result<Entities.Models.IEA.Models.IEACreatePartnerResponse>> CreatePartnerAsync(Entities.Models.IEA.Models.IEACreatePartnerRequest data, CancellationToken cancellationToken = default);
+    Task<string> GetTokenAsync(CancellationToken cancellationToken = default);
     /// <summary>
     /// Both filter and select lists may be null; leaving them out queries without filtering or
     /// projection.

@@ -10,10 +10,10 @@ namespace FenneTia.Domain.Interfaces;
 /// </summary>
 public interface IPharmacotherapyService
 {
-    Task<MedicamentResponse> GetMedicamentAsync(TermRequest data, CancellationToken cancellationToke = default);
-    Task<Result<List<UserModelOutput>>> GetEvaluatorsAsync(CancellationToken cancellationToke = default);
-    Task<CodeResponse> GetCodesAsync(TermRequest data, CancellationToken cancellationToke = default);
-    Task<StudyResponse> PushStudyAsync(StudyRequest data, CancellationToken cancellationToke = default);
-    Task<EvaluatorsResponse> PushEvaluatorAsync(EvaluatorsRequest data, CancellationToken cancellationToke = default);
-    Task<Result<StudyRALLETRO>> GetStudyRALLETROAsync(string code, CancellationToken cancellationToke = default);
+    Task<MedicamentResponse> GetMedicamentAsync(TermRequest data, CancellationToken cancellationToken = default);
+    Task<Result<List<UserModelOutput>>> GetEvaluatorsAsync(CancellationToken cancellationToken = default);
+    Task<CodeResponse> GetCodesAsync(TermRequest data, CancellationToken cancellationToken = default);
+    Task<StudyResponse> PushStudyAsync(StudyRequest data, CancellationToken cancellationToken = default);
+    Task<EvaluatorsResponse> PushEvaluatorAsync(EvaluatorsRequest data, CancellationToken cancellationToken = default);
+    Task<Result<StudyRALLETRO>> GetStudyRALLETROAsync(string code, CancellationToken cancellationToken = default);
 }
