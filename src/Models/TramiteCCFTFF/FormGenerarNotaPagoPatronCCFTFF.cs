@@ -21,9 +21,9 @@ namespace FenneTia.Domain.Entities.Models.TramiteCCFTFF
         {
             if (string.IsNullOrEmpty(NumNota) || force)
             {
-                var diagnoserServiceInitials = "/CC/DFV/DNFD";
+                var sufijo = "/CC/DFV/DNFD";
                 // The year comes from the local clock at call time, not from any stored date.
-                NumNota = $"{num:D3}{SeqNum:D3}-{DateTime.Now:yy}{diagnoserServiceInitials}";
+                NumNota = $"{num:D3}{SeqNum:D3}-{DateTime.Now:yy}{sufijo}";
             }
         }
 

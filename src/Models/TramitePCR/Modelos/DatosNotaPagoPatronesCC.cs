@@ -38,9 +38,8 @@ public class DatosNotaPagoPatronesCC
     public void SetNumNota(long num, bool force=false)
     {
 
-        // An existing number is kept unless force is true. The non-short-circuit | evaluates both
-        // sides, which is harmless here.
-        if (string.IsNullOrEmpty(NumNota) |  force)
+        // An existing number is kept unless force is true.
+        if (string.IsNullOrEmpty(NumNota) || force)
         {
             var sufijo = "/CC/DFV/DNFD";
             // D3 pads to at least three digits but never truncates, so values of 1000 or more make
