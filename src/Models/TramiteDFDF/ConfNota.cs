@@ -29,13 +29,13 @@ namespace FenneTia.Domain.Entities.Models.TramiteDFDF
         /// </summary>
         public string SetNumNota(long num)
         {
-            string tempString = num.ToString();
+            string numero = num.ToString();
             // Always adds exactly two zeros; it does not pad to a fixed width. A negative value
             // gives "00-5".
-            tempString = tempString.PadLeft(tempString.Length + 2, '0');
+            numero = numero.PadLeft(numero.Length + 2, '0');
 
             // Uses the server's local year at the moment of the call, not the date of the request.
-            return $"{tempString}-{DateTime.Now.Year}/DF/DAC/DNFD";
+            return $"{numero}-{DateTime.Now.Year}/DF/DAC/DNFD";
         }
     }
 }

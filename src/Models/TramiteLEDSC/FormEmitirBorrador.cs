@@ -43,10 +43,8 @@ namespace FenneTia.Domain.Entities.Models.TramiteLEDSC
         /// </summary>
         public string SetNumLicencia(long? num, string tipoLicencia)
         {
-            string Numero = num.ToString();
-            string numLicencia = $"{Numero} {tipoLicencia}";
-
-            return numLicencia;
+            string numero = num.ToString();
+            return $"{numero} {tipoLicencia}";
         }
 
         /// <summary>
@@ -55,11 +53,9 @@ namespace FenneTia.Domain.Entities.Models.TramiteLEDSC
         /// </summary>
         public string SetNumLicenciaPermiso(long? num, string tipoLicencia)
         {
-            string Numero = num.ToString();
+            string numero = num.ToString();
             string padrepermiso = "E/RALLETRO";
-            string numLicencia = $"{Numero} {padrepermiso} {tipoLicencia}";
-
-            return numLicencia;
+            return $"{numero} {padrepermiso} {tipoLicencia}";
         }
 
         /// <summary>
@@ -68,9 +64,7 @@ namespace FenneTia.Domain.Entities.Models.TramiteLEDSC
         /// </summary>
         public DateTime? SetFecha(DateTime fecha, int days)
         {
-            DateTime fechaFuturo = fecha.AddDays(days);
-
-            return fechaFuturo;
+            return fecha.AddDays(days);
         }
     }
 }
