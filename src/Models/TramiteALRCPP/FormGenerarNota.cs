@@ -40,8 +40,8 @@ namespace FenneTia.Domain.Entities.Models.TramiteALRCPP
         /// </summary>
         public void SetNumNota(long num)
         {
-            string tramite = "/AL/RALLETRO";
-            NumNota = $"{num:D3}{SeqNum:D3}-{DateTime.Now:yy}{tramite}";
+            string sufijo = "/AL/RALLETRO";
+            NumNota = $"{num:D3}{SeqNum:D3}-{DateTime.Now:yy}{sufijo}";
         }
     }
 }

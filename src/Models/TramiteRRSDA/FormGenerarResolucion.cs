@@ -27,7 +27,7 @@ namespace FenneTia.Domain.Entities.Models.TramiteRRSDA
                 this.NumResolucion = $"{code}/{DateTime.Now.ToString("yyyy")}";
                 // Removes every space, including those inside the code.
                 this.NumResolucion = this.NumResolucion.Replace(" ", "");
-                this.NumResolucion += $"-RS";
+                this.NumResolucion += "-RS";
                 if (resIdentifier != null) { 
                     this.NumResolucion += $"-{resIdentifier}";
                 }
