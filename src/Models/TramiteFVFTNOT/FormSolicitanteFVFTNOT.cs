@@ -27,11 +27,11 @@ namespace FenneTia.Domain.Entities.Models.TramiteFVFTNOT
             // Spaces are stripped and the sequence is padded to at least four characters: "12"
             // gives "0012-<yy>/CNFV/DFV/DNFD" for Monitoreo, and longer sequences are kept whole.
             // Sequence must not be null while padleft is true.
-            var CleaningSequence = !string.IsNullOrEmpty(sequence) ? sequence.Replace(" ", "") : sequence;
-            string digits = padleft ? CleaningSequence.PadLeft(4, '0') : CleaningSequence;
+            var cleanSequence = !string.IsNullOrEmpty(sequence) ? sequence.Replace(" ", "") : sequence;
+            string digits = padleft ? cleanSequence.PadLeft(4, '0') : cleanSequence;
 
             // Note types without a mapping get only the "DNFD" suffix.
-            string exception = this.TipoNota switch
+            string sufijo = this.TipoNota switch
             {
                 TipoNotaFVFT.SecCtrCalidad => "INT/CNFV/DFV/DNFD",
                 TipoNotaFVFT.Monitoreo => "CNFV/DFV/DNFD",
@@ -39,7 +39,7 @@ namespace FenneTia.Domain.Entities.Models.TramiteFVFTNOT
                 _ => "DNFD"
             };
 
-            return $"{digits}-{DateTime.Now.ToString("yy")}/{exception}";
+            return $"{digits}-{DateTime.Now.ToString("yy")}/{sufijo}";
         }
 
     }

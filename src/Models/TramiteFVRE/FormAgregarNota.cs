@@ -39,15 +39,13 @@ namespace FenneTia.Domain.Entities.Models.TramiteFVRE
 
         public string SetNumNota(long num)
         {
-            string numLicencia = num.ToString();
+            string numero = num.ToString();
             // Adds exactly two zeros, not a fixed width. For example, 7 gives "007" and 123 gives
             // "00123".
-            numLicencia = numLicencia.PadLeft(numLicencia.Length + 2, '0');
+            numero = numero.PadLeft(numero.Length + 2, '0');
             // The two-digit year comes from the local clock at call time, giving
             // "007-yy/EXT/DAC/RALLETRO".
-            string NumFinal = $"{numLicencia}-{DateTime.Now.ToString("yy")}/EXT/DAC/RALLETRO";
-
-            return NumFinal;
+            return $"{numero}-{DateTime.Now.ToString("yy")}/EXT/DAC/RALLETRO";
         }
     }
 }
